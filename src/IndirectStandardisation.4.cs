@@ -568,5 +568,279 @@ namespace Standardisation
             Application.Exit();
         }
 
+        /// <summary>
+        /// This is the five-stratum version of the same calculation, on the txt5 fields.
+        /// </summary>
+        private void bttnCalculate5_Click(object sender, EventArgs e)
+        {
+            double pop1_1, pop1_2, pop1_3, pop1_4, pop1_5, totalPop1, pop2_1, pop2_2, pop2_3, pop2_4, pop2_5, totalPop2;
+            double stdPop1, stdMor1, stdPop2, stdMor2, stdPop3, stdMor3, stdPop4, stdMor4, stdPop5, stdMor5;
+            double totalStdPop = 0.0, count1, count2, total, stdMR1, stdMR2, stdMR3, stdMR4, stdMR5, stdcombMR;
+            double expMor1_1, expMor1_2, expMor1_3, expMor1_4, expMor1_5, totalExpMor1, expMor2_1, expMor2_2, expMor2_3, expMor2_4, expMor2_5, totalExpMor2;
+            double obsMor1, obsMor2;
+            double SMR1, SMR2;
+
+            stdPop1 = 0; stdPop2 = 0; stdPop3 = 0; stdPop4 = 0; stdPop5 = 0;
+            stdPop1 = Convert.ToDouble(txt5Stdpop1.Text);
+            stdPop2 = Convert.ToDouble(txt5Stdpop2.Text);
+            stdPop3 = Convert.ToDouble(txt5Stdpop3.Text);
+            stdPop4 = Convert.ToDouble(txt5Stdpop4.Text);
+            stdPop5 = Convert.ToDouble(txt5Stdpop5.Text);
+            totalStdPop = stdPop1 + stdPop2 + stdPop3 + stdPop4 + stdPop5;
+            txt5TotalStdpop.Text = Convert.ToString(totalStdPop);
+
+            stdMor1 = 0; stdMor2 = 0; stdMor3 = 0; stdMor4 = 0; stdMor5 = 0;
+            stdMor1 = Convert.ToDouble(txt5StdMor1.Text);
+            stdMor2 = Convert.ToDouble(txt5StdMor2.Text);
+            stdMor3 = Convert.ToDouble(txt5StdMor3.Text);
+            stdMor4 = Convert.ToDouble(txt5StdMor4.Text);
+            stdMor5 = Convert.ToDouble(txt5StdMor5.Text);
+            total = stdMor1 + stdMor2 + stdMor3 + stdMor4 + stdMor5;
+            txt5TotalStdMor.Text = Convert.ToString(total);
+
+            stdMR1 = 0; stdMR2 = 0; stdMR3 = 0; stdMR4 = 0; stdMR5 = 0;
+            stdMR1 = stdMor1 / stdPop1; 
+            txt5StdMR1.Text = stdMR1.ToString("F3");
+            stdMR2 = stdMor2 / stdPop2; 
+            txt5StdMR2.Text = stdMR2.ToString("F3");
+            stdMR3 = stdMor3 / stdPop3; 
+            txt5StdMR3.Text = stdMR3.ToString("F3");
+            stdMR4 = stdMor4 / stdPop4; 
+            txt5StdMR4.Text = stdMR4.ToString("F3");
+            stdMR5 = stdMor5 / stdPop5; 
+            txt5StdMR5.Text = stdMR5.ToString("F3");
+            stdcombMR = 0;
+            stdcombMR = total / totalStdPop; 
+            txt5StdCMR.Text = stdcombMR.ToString("F3"); 
+
+            pop1_1 = 0; pop1_2 = 0; pop1_3 = 0; pop1_4 = 0; pop1_5 = 0;
+            pop1_1 = Convert.ToDouble(txt5Pop1_1.Text);
+            pop1_2 = Convert.ToDouble(txt5Pop1_2.Text);
+            pop1_3 = Convert.ToDouble(txt5Pop1_3.Text);
+            pop1_4 = Convert.ToDouble(txt5Pop1_4.Text);
+            pop1_5 = Convert.ToDouble(txt5Pop1_5.Text);
+            totalPop1 = pop1_1 + pop1_2 + pop1_3 + pop1_4 + pop1_5;
+            txt5TotalPop1.Text = Convert.ToString(totalPop1);
+
+            pop2_1 = 0; pop2_2 = 0; pop2_3 = 0; pop2_4 = 0; pop2_5 = 0;
+            pop2_1 = Convert.ToDouble(txt5Pop2_1.Text);
+            pop2_2 = Convert.ToDouble(txt5Pop2_2.Text);
+            pop2_3 = Convert.ToDouble(txt5Pop2_3.Text);
+            pop2_4 = Convert.ToDouble(txt5Pop2_4.Text);
+            pop2_5 = Convert.ToDouble(txt5Pop2_5.Text);
+            totalPop2 = pop2_1 + pop2_2 + pop2_3 + pop2_4 + pop2_5;
+            txt5TotalPop2.Text = Convert.ToString(totalPop2);
+
+            txt5Factora.Text = txt5Factor.Text;
+            txt5SG1a.Text = txt5SG1.Text;
+            txt5SG2a.Text = txt5SG2.Text;
+            txt5SG3a.Text = txt5SG3.Text;
+            txt5SG4a.Text = txt5SG4.Text;
+            txt5SG5a.Text = txt5SG5.Text;
+            txt5StdMR1a.Text = txt5StdMR1.Text;
+            txt5StdMR2a.Text = txt5StdMR2.Text;
+            txt5StdMR3a.Text = txt5StdMR3.Text;
+            txt5StdMR4a.Text = txt5StdMR4.Text;
+            txt5StdMR5a.Text = txt5StdMR5.Text;
+            txt5Pop1_1a.Text = txt5Pop1_1.Text;
+            txt5Pop1_2a.Text = txt5Pop1_2.Text;
+            txt5Pop1_3a.Text = txt5Pop1_3.Text;
+            txt5Pop1_4a.Text = txt5Pop1_4.Text;
+            txt5Pop1_5a.Text = txt5Pop1_5.Text;
+            txt5TotalPop1a.Text = txt5TotalPop1.Text;
+
+            expMor1_1 = 0; expMor1_2 = 0; expMor1_3 = 0; expMor1_4 = 0; expMor1_5 = 0; totalExpMor1 = 0;
+            expMor1_1 = pop1_1 * stdMR1; txt5ExMor1_1.Text = expMor1_1.ToString("F3");
+            expMor1_2 = pop1_2 * stdMR2; txt5ExMor1_2.Text = expMor1_2.ToString("F3");
+            expMor1_3 = pop1_3 * stdMR3; txt5ExMor1_3.Text = expMor1_3.ToString("F3");
+            expMor1_4 = pop1_4 * stdMR4; txt5ExMor1_4.Text = expMor1_4.ToString("F3");
+            expMor1_5 = pop1_5 * stdMR5; txt5ExMor1_5.Text = expMor1_5.ToString("F3");
+            totalExpMor1 = expMor1_1 + expMor1_2 + expMor1_3 + expMor1_4 + expMor1_5; txt5TotalExMor1.Text = totalExpMor1.ToString("F3");
+
+            txt5Pop2_1a.Text = txt5Pop2_1.Text;
+            txt5Pop2_2a.Text = txt5Pop2_2.Text;
+            txt5Pop2_3a.Text = txt5Pop2_3.Text;
+            txt5Pop2_4a.Text = txt5Pop2_4.Text;
+            txt5Pop2_5a.Text = txt5Pop2_5.Text;
+            txt5TotalPop2a.Text = txt5TotalPop2.Text;
+
+            expMor2_1 = 0; expMor2_2 = 0; expMor2_3 = 0; expMor2_4 = 0; expMor2_5 = 0; totalExpMor2 = 0;
+            expMor2_1 = pop2_1 * stdMR1; txt5ExMor2_1.Text = expMor2_1.ToString("F3");
+            expMor2_2 = pop2_2 * stdMR2; txt5ExMor2_2.Text = expMor2_2.ToString("F3");
+            expMor2_3 = pop2_3 * stdMR3; txt5ExMor2_3.Text = expMor2_3.ToString("F3");
+            expMor2_4 = pop2_4 * stdMR4; txt5ExMor2_4.Text = expMor2_4.ToString("F3");
+            expMor2_5 = pop2_5 * stdMR5; txt5ExMor2_5.Text = expMor2_5.ToString("F3");
+            totalExpMor2 = expMor2_1 + expMor2_2 + expMor2_3 + expMor2_4 + expMor2_5; txt5TotalExMor2.Text = totalExpMor2.ToString("F3");
+
+            obsMor1 = 0; obsMor2 = 0;
+            obsMor1 = Convert.ToDouble(txt5ObsMor1.Text);
+            obsMor2 = Convert.ToDouble(txt5ObsMor2.Text);
+            SMR1 = 0; SMR2 = 0;
+            SMR1 = obsMor1 / totalExpMor1; txt5SMR1.Text = SMR1.ToString("F3");
+            SMR2 = obsMor2 / totalExpMor2; txt5SMR2.Text = SMR2.ToString("F3");
+
+            count1 = 0; count2 = 0;
+            count1 = SMR1 * stdcombMR;
+            txt5AMR1.Text = count1.ToString("F3");
+            count2 = SMR2 * stdcombMR;
+            txt5AMR2.Text = count2.ToString("F3");
+            if (count1 > count2)
+            {
+                MessageBox.Show("Population 1 has higher risk than population 2.");
+            }
+            else if (count1 < count2)
+            {
+                MessageBox.Show("Population 2 has higher risk than population 1.");
+            }
+            else
+            {
+                MessageBox.Show("Population 1 has the same risk as population 2.");
+            }
+        }
+
+        private void bttnClear5_Click(object sender, EventArgs e)
+        {
+            txt5Factor.Text = " ";
+            txt5Factora.Text = " ";
+            txt5SG1.Text = " ";
+            txt5SG1a.Text = " ";
+            txt5SG2.Text = " ";
+            txt5SG2a.Text = " ";
+            txt5SG3.Text = " ";
+            txt5SG3a.Text = " ";
+            txt5SG4.Text = " ";
+            txt5SG4a.Text = " ";
+            txt5SG5.Text = " ";
+            txt5SG5a.Text = " ";
+            txt5Stdpop1.Text = " ";
+            txt5StdMor1.Text = " ";
+            txt5Stdpop2.Text = " ";
+            txt5StdMor2.Text = " ";
+            txt5Stdpop3.Text = " ";
+            txt5StdMor3.Text = " ";
+            txt5Stdpop4.Text = " ";
+            txt5StdMor4.Text = " ";
+            txt5Stdpop5.Text = " ";
+            txt5StdMor5.Text = " ";
+            txt5TotalStdpop.Text = " ";
+            txt5TotalStdMor.Text = " ";
+            txt5StdMR1.Text = " ";
+            txt5StdMR1a.Text = " ";
+            txt5StdMR2.Text = " ";
+            txt5StdMR2a.Text = " ";
+            txt5StdMR3.Text = " ";
+            txt5StdMR3a.Text = " ";
+            txt5StdMR4.Text = " ";
+            txt5StdMR4a.Text = " ";
+            txt5StdMR5.Text = " ";
+            txt5StdMR5a.Text = " ";
+            txt5Pop1_1.Text = " ";
+            txt5Pop1_1a.Text = " ";
+            txt5Pop1_2.Text = " ";
+            txt5Pop1_2a.Text = " ";
+            txt5Pop1_3.Text = " ";
+            txt5Pop1_3a.Text = " ";
+            txt5Pop1_4.Text = " ";
+            txt5Pop1_4a.Text = " ";
+            txt5Pop1_5.Text = " ";
+            txt5Pop1_5a.Text = " ";
+            txt5TotalPop1.Text = " ";
+            txt5TotalPop1a.Text = " ";
+            txt5Pop2_1.Text = " ";
+            txt5Pop2_1a.Text = " ";
+            txt5Pop2_2.Text = " ";
+            txt5Pop2_2a.Text = " ";
+            txt5Pop2_3.Text = " ";
+            txt5Pop2_3a.Text = " ";
+            txt5Pop2_4.Text = " ";
+            txt5Pop2_4a.Text = " ";
+            txt5Pop2_5.Text = " ";
+            txt5Pop2_5a.Text = " ";
+            txt5TotalPop2.Text = " ";
+            txt5TotalPop2a.Text = " ";
+            txt5ExMor1_1.Text = " ";
+            txt5ExMor2_1.Text = " ";
+            txt5ExMor1_2.Text = " ";
+            txt5ExMor2_2.Text = " ";
+            txt5ExMor1_3.Text = " ";
+            txt5ExMor2_3.Text = " ";
+            txt5ExMor1_4.Text = " ";
+            txt5ExMor2_4.Text = " ";
+            txt5ExMor1_5.Text = " ";
+            txt5ExMor2_5.Text = " ";
+            txt5TotalExMor1.Text = " ";
+            txt5TotalExMor2.Text = " ";
+            txt5ObsMor1.Text = " ";
+            txt5ObsMor2.Text = " ";
+            txt5StdCMR.Text = " ";
+            txt5SMR1.Text = " ";
+            txt5SMR2.Text = " ";
+            txt5AMR1.Text = " ";
+            txt5AMR2.Text = " ";
+
+        }
+
+        /// <summary>
+        /// Each of these close handlers closes the whole form.
+        /// </summary>
+        private void bttnClose2_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void bttnClose3_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void bttnClose4_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void bttnClose5_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void tabPage1_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label39_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void label124_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void txt5StdCMR_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// When disposing is true, the components are released first. The finally block makes sure
+        /// the base form is still disposed if that step throws.
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                try
+                {
+                    DisposeComponents();
+                }
+                finally
+                {
+                    base.Dispose(true);
+                }
+            }
+            else
+            {
+                base.Dispose(false);
+            }
+        }
+
     }
 }
