@@ -599,19 +599,19 @@ namespace Standardisation
             txt5TotalStdMor.Text = Convert.ToString(total);
 
             stdMR1 = 0; stdMR2 = 0; stdMR3 = 0; stdMR4 = 0; stdMR5 = 0;
-            stdMR1 = stdMor1 / stdPop1; 
+            stdMR1 = stdMor1 / stdPop1;
             txt5StdMR1.Text = stdMR1.ToString("F3");
-            stdMR2 = stdMor2 / stdPop2; 
+            stdMR2 = stdMor2 / stdPop2;
             txt5StdMR2.Text = stdMR2.ToString("F3");
-            stdMR3 = stdMor3 / stdPop3; 
+            stdMR3 = stdMor3 / stdPop3;
             txt5StdMR3.Text = stdMR3.ToString("F3");
-            stdMR4 = stdMor4 / stdPop4; 
+            stdMR4 = stdMor4 / stdPop4;
             txt5StdMR4.Text = stdMR4.ToString("F3");
-            stdMR5 = stdMor5 / stdPop5; 
+            stdMR5 = stdMor5 / stdPop5;
             txt5StdMR5.Text = stdMR5.ToString("F3");
             stdcombMR = 0;
-            stdcombMR = total / totalStdPop; 
-            txt5StdCMR.Text = stdcombMR.ToString("F3"); 
+            stdcombMR = total / totalStdPop;
+            txt5StdCMR.Text = stdcombMR.ToString("F3");
 
             pop1_1 = 0; pop1_2 = 0; pop1_3 = 0; pop1_4 = 0; pop1_5 = 0;
             pop1_1 = Convert.ToDouble(txt5Pop1_1.Text);
