@@ -69,6 +69,10 @@ namespace Standardisation.Tests
         public void Dispose()
         {
             Form.Dispose();
+            // Mono frees the closed form's fonts in libgdiplus from its finalizer thread; let that happen
+            // now, while this thread waits, and not beside the next test's text layout.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 }
