@@ -8,6 +8,7 @@ namespace Standardisation.Tests
     public class DirectStandardisationTests
     {
         private const string Higher2 = "Population 2 has higher risk than population 1.";
+        private const string NotANumber = "Every box of figures must hold a number.";
         private const string Same = "Population 1 has the same risk as population 2.";
 
         private static FormDriver Open(int tab)
@@ -71,6 +72,21 @@ namespace Standardisation.Tests
                 Assert.Equal((100 * n).ToString(), d.Text(p + "TotalStdpopa"));
                 Assert.Equal(F3(0.01 * n), d.Text(p + "MR1_" + n + "a"));
                 Assert.Equal(F3(0.04 * n), d.Text(p + "MR2_" + n + "a"));
+            }
+        }
+
+        [Theory]
+        [InlineData(0, 5)]
+        [InlineData(1, 2)]
+        [InlineData(2, 3)]
+        [InlineData(3, 4)]
+        public void CalculateAfterClearAsksForNumbers(int tab, int n)
+        {
+            using (var d = Open(tab))
+            {
+                d.Click("buttonClear" + n);
+
+                Assert.Equal(NotANumber, d.Click("buttonCalculate" + n));
             }
         }
 

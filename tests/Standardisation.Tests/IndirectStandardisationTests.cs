@@ -8,6 +8,7 @@ namespace Standardisation.Tests
     public class IndirectStandardisationTests
     {
         private const string Higher1 = "Population 1 has higher risk than population 2.";
+        private const string NotANumber = "Every box of figures must hold a number.";
         private const string Same = "Population 1 has the same risk as population 2.";
 
         private static FormDriver Open(int tab)
@@ -70,6 +71,21 @@ namespace Standardisation.Tests
                 Assert.Equal((100 * n).ToString(), d.Text(p + "Pop1_" + n + "a"));
                 Assert.Equal("1000", d.Text(p + "Pop2_" + n + "a"));
                 Assert.Equal((1000 * n).ToString(), d.Text(p + "TotalPop2a"));
+            }
+        }
+
+        [Theory]
+        [InlineData(0, 2)]
+        [InlineData(1, 3)]
+        [InlineData(2, 4)]
+        [InlineData(3, 5)]
+        public void CalculateAfterClearAsksForNumbers(int tab, int n)
+        {
+            using (var d = Open(tab))
+            {
+                d.Click("bttnClear" + n);
+
+                Assert.Equal(NotANumber, d.Click("bttnCalculate" + n));
             }
         }
 
