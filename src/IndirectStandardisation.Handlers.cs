@@ -21,8 +21,8 @@ namespace Standardisation
         {
             try
             {
-                double popAtRisk1, popAtRisk2, totalPopAtRisk, pop1_1, pop1_2, totalPop1, pop2_1, pop2_2, totalPop2, stdPop1, stdMor1, stdPop2, stdMor2;
-                double totalStdPop = 0.0, count1, count2, total, factor, stdMR1, stdMR2, stdcombMR;
+                double pop1_1, pop1_2, totalPop1, pop2_1, pop2_2, totalPop2, stdPop1, stdMor1, stdPop2, stdMor2;
+                double totalStdPop = 0.0, totalStdMor, stdMR1, stdMR2, stdcombMR;
                 double expMor1_1, expMor1_2, totalExpMor1, expMor2_1, expMor2_2, totalExpMor2;
                 double obsMor1, obsMor2;
                 double SMR1, SMR2;
@@ -37,8 +37,8 @@ namespace Standardisation
                 stdMor1 = 0; stdMor2 = 0;
                 stdMor1 = Convert.ToDouble(txt2StdMor1.Text);
                 stdMor2 = Convert.ToDouble(txt2StdMor2.Text);
-                total = stdMor1 + stdMor2;
-                txt2TotalStdMor.Text = Convert.ToString(total);
+                totalStdMor = stdMor1 + stdMor2;
+                txt2TotalStdMor.Text = Convert.ToString(totalStdMor);
 
                 stdMR1 = 0;
                 // A zero reference size gives Infinity, or NaN when deaths are also zero. It does not
@@ -53,7 +53,7 @@ namespace Standardisation
                 // This is the crude rate of the pooled reference population, deaths over people. It is
                 // not the average of the stratum rates. Only this value scales both SMRs into adjusted
                 // rates.
-                stdcombMR = total / totalStdPop; 
+                stdcombMR = totalStdMor / totalStdPop; 
                 txt2StdCMR.Text = stdcombMR.ToString("F3"); 
 
                 pop1_1 = 0; pop1_2 = 0;
@@ -111,24 +111,24 @@ namespace Standardisation
                 SMR1 = obsMor1 / totalExpMor1; txt2SMR1.Text = SMR1.ToString("F3");
                 SMR2 = obsMor2 / totalExpMor2; txt2SMR2.Text = SMR2.ToString("F3");
 
-                count1 = 0; count2 = 0;
+                adjMR1 = 0; adjMR2 = 0;
                 // The adjusted rate is the SMR scaled by the crude rate of the whole reference
                 // population. Worked example: reference deaths 10 and 30 over sizes 1000 and 1000 give
                 // stratum rates 0.01 and 0.03 and a crude rate of 40 / 2000 = 0.02. A study population
                 // of 2000 and 500 expects 20 + 15 = 35 deaths. With 42 observed, the SMR is 42 / 35 =
                 // 1.2 and the adjusted rate is 1.2 * 0.02 = 0.024.
-                count1 = SMR1 * stdcombMR;
-                txt2AMR1.Text = count1.ToString("F3");
-                count2 = SMR2 * stdcombMR;
-                txt2AMR2.Text = count2.ToString("F3");
+                adjMR1 = SMR1 * stdcombMR;
+                txt2AMR1.Text = adjMR1.ToString("F3");
+                adjMR2 = SMR2 * stdcombMR;
+                txt2AMR2.Text = adjMR2.ToString("F3");
                 // The comparison uses the full-precision doubles, not the three-decimal text. Both
                 // boxes can show the same value while the message still reports a higher risk. "Same
                 // risk" appears only on exact equality.
-                if (count1 > count2)
+                if (adjMR1 > adjMR2)
                 {
                     MessageBox.Show("Population 1 has higher risk than population 2."); 
                 }
-                else if (count1 < count2)
+                else if (adjMR1 < adjMR2)
                 {
                     MessageBox.Show("Population 2 has higher risk than population 1."); 
                 }
@@ -208,8 +208,8 @@ namespace Standardisation
         {
             try
             {
-                double totalPopAtRisk, pop1_1, pop1_2, pop1_3, totalPop1, pop2_1, pop2_2, pop2_3, totalPop2, stdPop1, stdMor1, stdPop2, stdMor2, stdPop3, stdMor3;
-                double totalStdPop = 0.0, count1, count2, total, factor, stdMR1, stdMR2, stdMR3, stdcombMR;
+                double pop1_1, pop1_2, pop1_3, totalPop1, pop2_1, pop2_2, pop2_3, totalPop2, stdPop1, stdMor1, stdPop2, stdMor2, stdPop3, stdMor3;
+                double totalStdPop = 0.0, totalStdMor, stdMR1, stdMR2, stdMR3, stdcombMR;
                 double expMor1_1, expMor1_2, expMor1_3, totalExpMor1, expMor2_1, expMor2_2, expMor2_3, totalExpMor2;
                 double obsMor1, obsMor2;
                 double SMR1, SMR2;
@@ -226,8 +226,8 @@ namespace Standardisation
                 stdMor1 = Convert.ToDouble(txt3StdMor1.Text);
                 stdMor2 = Convert.ToDouble(txt3StdMor2.Text);
                 stdMor3 = Convert.ToDouble(txt3StdMor3.Text);
-                total = stdMor1 + stdMor2 + stdMor3;
-                txt3TotalStdMor.Text = Convert.ToString(total);
+                totalStdMor = stdMor1 + stdMor2 + stdMor3;
+                txt3TotalStdMor.Text = Convert.ToString(totalStdMor);
 
                 stdMR1 = 0; stdMR2 = 0; stdMR3 = 0;
                 stdMR1 = stdMor1 / stdPop1; 
@@ -237,7 +237,7 @@ namespace Standardisation
                 stdMR3 = stdMor3 / stdPop3; 
                 txt3StdMR3.Text = stdMR3.ToString("F3");
                 stdcombMR = 0;
-                stdcombMR = total / totalStdPop; 
+                stdcombMR = totalStdMor / totalStdPop; 
                 txt3StdCMR.Text = stdcombMR.ToString("F3"); 
 
                 pop1_1 = 0; pop1_2 = 0; pop1_3 = 0;
@@ -296,16 +296,16 @@ namespace Standardisation
                 SMR1 = obsMor1 / totalExpMor1; txt3SMR1.Text = SMR1.ToString("F3");
                 SMR2 = obsMor2 / totalExpMor2; txt3SMR2.Text = SMR2.ToString("F3");
 
-                count1 = 0; count2 = 0;
-                count1 = SMR1 * stdcombMR;
-                txt3AMR1.Text = count1.ToString("F3");
-                count2 = SMR2 * stdcombMR;
-                txt3AMR2.Text = count2.ToString("F3");
-                if (count1 > count2)
+                adjMR1 = 0; adjMR2 = 0;
+                adjMR1 = SMR1 * stdcombMR;
+                txt3AMR1.Text = adjMR1.ToString("F3");
+                adjMR2 = SMR2 * stdcombMR;
+                txt3AMR2.Text = adjMR2.ToString("F3");
+                if (adjMR1 > adjMR2)
                 {
                     MessageBox.Show("Population 1 has higher risk than population 2.");
                 }
-                else if (count1 < count2)
+                else if (adjMR1 < adjMR2)
                 {
                     MessageBox.Show("Population 2 has higher risk than population 1.");
                 }
@@ -391,9 +391,9 @@ namespace Standardisation
         {
             try
             {
-                double totalPopAtRisk, pop1_1, pop1_2, pop1_3, pop1_4, totalPop1, pop2_1, pop2_2, pop2_3, pop2_4, totalPop2, stdPop1, stdMor1, stdPop2, stdMor2;
+                double pop1_1, pop1_2, pop1_3, pop1_4, totalPop1, pop2_1, pop2_2, pop2_3, pop2_4, totalPop2, stdPop1, stdMor1, stdPop2, stdMor2;
                 double stdPop3, stdMor3, stdPop4, stdMor4;
-                double totalStdPop = 0.0, count1, count2, total, factor, stdMR1, stdMR2, stdMR3, stdMR4, stdcombMR;
+                double totalStdPop = 0.0, totalStdMor, stdMR1, stdMR2, stdMR3, stdMR4, stdcombMR;
                 double expMor1_1, expMor1_2, expMor1_3, expMor1_4, totalExpMor1, expMor2_1, expMor2_2, expMor2_3, expMor2_4, totalExpMor2;
                 double obsMor1, obsMor2;
                 double SMR1, SMR2;
@@ -412,8 +412,8 @@ namespace Standardisation
                 stdMor2 = Convert.ToDouble(txt4StdMor2.Text);
                 stdMor3 = Convert.ToDouble(txt4StdMor3.Text);
                 stdMor4 = Convert.ToDouble(txt4StdMor4.Text);
-                total = stdMor1 + stdMor2 + stdMor3 + stdMor4;
-                txt4TotalStdMor.Text = Convert.ToString(total);
+                totalStdMor = stdMor1 + stdMor2 + stdMor3 + stdMor4;
+                txt4TotalStdMor.Text = Convert.ToString(totalStdMor);
 
                 stdMR1 = 0; stdMR2 = 0; stdMR3 = 0; stdMR4 = 0;
                 stdMR1 = stdMor1 / stdPop1; 
@@ -425,7 +425,7 @@ namespace Standardisation
                 stdMR4 = stdMor4 / stdPop4; 
                 txt4StdMR4.Text = stdMR4.ToString("F3");
                 stdcombMR = 0;
-                stdcombMR = total / totalStdPop; 
+                stdcombMR = totalStdMor / totalStdPop; 
                 txt4StdCMR.Text = stdcombMR.ToString("F3"); 
 
                 pop1_1 = 0; pop1_2 = 0; pop1_3 = 0; pop1_4 = 0;
@@ -488,18 +488,18 @@ namespace Standardisation
                 SMR1 = obsMor1 / totalExpMor1; txt4SMR1.Text = SMR1.ToString("F3");
                 SMR2 = obsMor2 / totalExpMor2; txt4SMR2.Text = SMR2.ToString("F3");
 
-                count1 = 0; count2 = 0;
-                count1 = SMR1 * stdcombMR;
-                txt4AMR1.Text = count1.ToString("F3");
-                count2 = SMR2 * stdcombMR;
-                txt4AMR2.Text = count2.ToString("F3");
+                adjMR1 = 0; adjMR2 = 0;
+                adjMR1 = SMR1 * stdcombMR;
+                txt4AMR1.Text = adjMR1.ToString("F3");
+                adjMR2 = SMR2 * stdcombMR;
+                txt4AMR2.Text = adjMR2.ToString("F3");
                 // The comparison is made on the unrounded adjusted rates, as in the other versions, so
                 // the message can differ from what the rounded boxes suggest.
-                if (count1 > count2)
+                if (adjMR1 > adjMR2)
                 {
                     MessageBox.Show("Population 1 has higher risk than population 2.");
                 }
-                else if (count1 < count2)
+                else if (adjMR1 < adjMR2)
                 {
                     MessageBox.Show("Population 2 has higher risk than population 1.");
                 }
@@ -598,7 +598,7 @@ namespace Standardisation
             {
                 double pop1_1, pop1_2, pop1_3, pop1_4, pop1_5, totalPop1, pop2_1, pop2_2, pop2_3, pop2_4, pop2_5, totalPop2;
                 double stdPop1, stdMor1, stdPop2, stdMor2, stdPop3, stdMor3, stdPop4, stdMor4, stdPop5, stdMor5;
-                double totalStdPop = 0.0, count1, count2, total, stdMR1, stdMR2, stdMR3, stdMR4, stdMR5, stdcombMR;
+                double totalStdPop = 0.0, adjMR1, adjMR2, totalStdMor, stdMR1, stdMR2, stdMR3, stdMR4, stdMR5, stdcombMR;
                 double expMor1_1, expMor1_2, expMor1_3, expMor1_4, expMor1_5, totalExpMor1, expMor2_1, expMor2_2, expMor2_3, expMor2_4, expMor2_5, totalExpMor2;
                 double obsMor1, obsMor2;
                 double SMR1, SMR2;
@@ -618,8 +618,8 @@ namespace Standardisation
                 stdMor3 = Convert.ToDouble(txt5StdMor3.Text);
                 stdMor4 = Convert.ToDouble(txt5StdMor4.Text);
                 stdMor5 = Convert.ToDouble(txt5StdMor5.Text);
-                total = stdMor1 + stdMor2 + stdMor3 + stdMor4 + stdMor5;
-                txt5TotalStdMor.Text = Convert.ToString(total);
+                totalStdMor = stdMor1 + stdMor2 + stdMor3 + stdMor4 + stdMor5;
+                txt5TotalStdMor.Text = Convert.ToString(totalStdMor);
 
                 stdMR1 = 0; stdMR2 = 0; stdMR3 = 0; stdMR4 = 0; stdMR5 = 0;
                 stdMR1 = stdMor1 / stdPop1;
@@ -633,7 +633,7 @@ namespace Standardisation
                 stdMR5 = stdMor5 / stdPop5;
                 txt5StdMR5.Text = stdMR5.ToString("F3");
                 stdcombMR = 0;
-                stdcombMR = total / totalStdPop;
+                stdcombMR = totalStdMor / totalStdPop;
                 txt5StdCMR.Text = stdcombMR.ToString("F3");
 
                 pop1_1 = 0; pop1_2 = 0; pop1_3 = 0; pop1_4 = 0; pop1_5 = 0;
@@ -702,16 +702,16 @@ namespace Standardisation
                 SMR1 = obsMor1 / totalExpMor1; txt5SMR1.Text = SMR1.ToString("F3");
                 SMR2 = obsMor2 / totalExpMor2; txt5SMR2.Text = SMR2.ToString("F3");
 
-                count1 = 0; count2 = 0;
-                count1 = SMR1 * stdcombMR;
-                txt5AMR1.Text = count1.ToString("F3");
-                count2 = SMR2 * stdcombMR;
-                txt5AMR2.Text = count2.ToString("F3");
-                if (count1 > count2)
+                adjMR1 = 0; adjMR2 = 0;
+                adjMR1 = SMR1 * stdcombMR;
+                txt5AMR1.Text = adjMR1.ToString("F3");
+                adjMR2 = SMR2 * stdcombMR;
+                txt5AMR2.Text = adjMR2.ToString("F3");
+                if (adjMR1 > adjMR2)
                 {
                     MessageBox.Show("Population 1 has higher risk than population 2.");
                 }
-                else if (count1 < count2)
+                else if (adjMR1 < adjMR2)
                 {
                     MessageBox.Show("Population 2 has higher risk than population 1.");
                 }
