@@ -13,41 +13,41 @@ namespace Standardisation
 		{
 			try
 			{
-				double a=0; //total population 1
-				double a1=0; //total deaths population 1
-				double a3=0; //standard population 4
-				double a4=0; //total standard population
+				double totalPop1=0; //total population 1
+				double totalMor1=0; //total deaths population 1
+				double stdPop4=0; //standard population 4
+				double totalStdPop=0; //total standard population
    
-				double factor1=0; double factor2=0; double factor3=0;
+				double stdPop1=0; double stdPop2=0; double stdPop3=0;
 				double actPop1, actPop2, actPop3, actPop4;
 				double actMor1, actMor2, actMor3, actMor4;
 				double MR1_1, MR1_2, MR1_3, MR1_4;
 				actPop1=0; actPop2=0; actPop3=0; actPop4=0; actMor1=0; actMor2=0; actMor3=0; actMor4=0;MR1_1=0; MR1_2=0; MR1_3=0;MR1_4=0;
 
-				factor1=Convert.ToDouble(this.text4Stdpop1.Text);
-				factor2=Convert.ToDouble(this.text4Stdpop2 .Text);
-				factor3=Convert.ToDouble(this.text4Stdpop3 .Text);
-				a3=Convert.ToDouble(this.text4Stdpop4.Text);
+				stdPop1=Convert.ToDouble(this.text4Stdpop1.Text);
+				stdPop2=Convert.ToDouble(this.text4Stdpop2 .Text);
+				stdPop3=Convert.ToDouble(this.text4Stdpop3 .Text);
+				stdPop4=Convert.ToDouble(this.text4Stdpop4.Text);
 
 				// The total standard population is the divisor for both adjusted rates. Changing a
 				// group here changes both populations' results.
-				a4=factor1+factor2+factor3+a3;
-				this.text4TotalStdpop .Text= Convert.ToString(a4);
+				totalStdPop=stdPop1+stdPop2+stdPop3+stdPop4;
+				this.text4TotalStdpop .Text= Convert.ToString(totalStdPop);
 
 				actPop1=Convert.ToDouble(this.text4Pop1_1.Text);
 				actPop2=Convert.ToDouble(this.text4Pop1_2.Text);
 				actPop3=Convert.ToDouble(this.text4Pop1_3.Text);
 				actPop4=Convert.ToDouble(this.text4Pop1_4.Text);
 
-				a=actPop1+actPop2+actPop3+actPop4;
-				this.text4TotalPop1.Text= Convert.ToString(a);
+				totalPop1=actPop1+actPop2+actPop3+actPop4;
+				this.text4TotalPop1.Text= Convert.ToString(totalPop1);
 
 				actMor1=Convert.ToDouble(this.text4Mor1_1.Text);
 				actMor2=Convert.ToDouble(this.text4Mor1_2.Text);
 				actMor3=Convert.ToDouble(this.text4Mor1_3.Text);
 				actMor4=Convert.ToDouble(this.text4Mor1_4.Text);
-				a1=actMor1+actMor2+actMor3+actMor4;
-				this.text4TotalMor1.Text= Convert.ToString(a1);
+				totalMor1=actMor1+actMor2+actMor3+actMor4;
+				this.text4TotalMor1.Text= Convert.ToString(totalMor1);
    
 				MR1_1=0; MR1_2=0; MR1_3=0;MR1_4=0;
 				// These are double divisions, so a zero group population gives Infinity or NaN rather
@@ -75,22 +75,22 @@ namespace Standardisation
 				actPop32=Convert.ToDouble(this.text4Pop2_3.Text);
 				actPop42=Convert.ToDouble(this.text4Pop2_4.Text);
 			 
-				double populationa2;
-				populationa2=0;
+				double totalPop2;
+				totalPop2=0;
 
-				populationa2=actPop12+actPop22+actPop32+actPop42;
-				this.text4TotalPop2.Text= Convert.ToString(populationa2);
+				totalPop2=actPop12+actPop22+actPop32+actPop42;
+				this.text4TotalPop2.Text= Convert.ToString(totalPop2);
 
 				actMor12=Convert.ToDouble(this.text4Mor2_1 .Text);
 				actMor22=Convert.ToDouble(this.text4Mor2_2 .Text);
 				actMor32=Convert.ToDouble(this.text4Mor2_3 .Text);
 				actMor42=Convert.ToDouble(this.text4Mor2_4 .Text);
 
-				double deaths2;
-				deaths2=0;
+				double totalMor2;
+				totalMor2=0;
 			 
-				deaths2=actMor12+actMor22+actMor32+actMor42 ;
-				this.text4TotalMor2 .Text= Convert.ToString(deaths2);
+				totalMor2=actMor12+actMor22+actMor32+actMor42 ;
+				this.text4TotalMor2 .Text= Convert.ToString(totalMor2);
 
 				MR2_1=actMor12/actPop12;
    
@@ -104,16 +104,16 @@ namespace Standardisation
     
 				this.text4MR2_4.Text= MR2_4.ToString("F3");
 
-				double CMR, CMR1;
-				CMR=0;CMR1=0;
+				double CMR1, CMR2;
+				CMR1=0;CMR2=0;
 
 				// The crude rates use the unstandardised totals, so they still reflect each
 				// population's own age mix.
-				CMR=a1/a;
-				this.text4CMR1.Text= CMR.ToString("F3");
+				CMR1=totalMor1/totalPop1;
+				this.text4CMR1.Text= CMR1.ToString("F3");
     
-				CMR1=deaths2/populationa2;
-				this.text4CMR2 .Text= CMR1.ToString("F3");
+				CMR2=totalMor2/totalPop2;
+				this.text4CMR2 .Text= CMR2.ToString("F3");
 
 				//Factor and StdPop
 				this.text4Factora.Text=this.text4Factor .Text; 
@@ -138,20 +138,19 @@ namespace Standardisation
 
 				//Deaths expected
 
-				double a_p1_1=0; double a_p1_2=0; double a_p1_3=0; double a_p1_4=0; double a5=0;
+				double exMor1_1=0; double exMor1_2=0; double exMor1_3=0; double exMor1_4=0; double totalExMor1=0;
 				// Expected deaths for a group are the standard population of that group times this
-				// population's age-specific rate. factor1, factor2, factor3 and a3 are the standard
-				// sizes of groups 1 to 4.
-				a_p1_1= factor1*MR1_1; 
-				this.text4ExMor1_1.Text= a_p1_1.ToString("F3");
-				a_p1_2= factor2*MR1_2;
-				this.text4ExMor1_2.Text= a_p1_2.ToString("F3");
-				a_p1_3= factor3*MR1_3; 
-				this.text4ExMor1_3.Text= a_p1_3.ToString("F3");
-				a_p1_4= a3*MR1_4;
-				this.text4ExMor1_4.Text= a_p1_4.ToString("F3");
-				a5=a_p1_1+a_p1_2+a_p1_3+a_p1_4;
-				this.text4TotalExMor1.Text= a5.ToString("F3");
+				// population's age-specific rate.
+				exMor1_1= stdPop1*MR1_1; 
+				this.text4ExMor1_1.Text= exMor1_1.ToString("F3");
+				exMor1_2= stdPop2*MR1_2;
+				this.text4ExMor1_2.Text= exMor1_2.ToString("F3");
+				exMor1_3= stdPop3*MR1_3; 
+				this.text4ExMor1_3.Text= exMor1_3.ToString("F3");
+				exMor1_4= stdPop4*MR1_4;
+				this.text4ExMor1_4.Text= exMor1_4.ToString("F3");
+				totalExMor1=exMor1_1+exMor1_2+exMor1_3+exMor1_4;
+				this.text4TotalExMor1.Text= totalExMor1.ToString("F3");
    
 				//Pop2
 				this.text4MR2_1a.Text= this.text4MR2_1.Text ;
@@ -160,20 +159,20 @@ namespace Standardisation
 				this.text4MR2_4a.Text= this.text4MR2_4.Text ;
 
 				//Deaths expected
-				double MRex, MRex_1, MRex_2, MRex_3, MRex_4; 
-				MRex=0; MRex_1=0; MRex_2=0; MRex_3=0; MRex_4=0;
+				double totalExMor2, exMor2_1, exMor2_2, exMor2_3, exMor2_4; 
+				totalExMor2=0; exMor2_1=0; exMor2_2=0; exMor2_3=0; exMor2_4=0;
 				// The same standard group sizes are reused for population 2, so both populations are
 				// weighted by one common age structure.
-				MRex_1= factor1*MR2_1; 
-				this.text4ExMor2_1.Text= MRex_1.ToString("F3");
-				MRex_2= factor2*MR2_2;
-				this.text4ExMor2_2.Text= MRex_2.ToString("F3");
-				MRex_3= factor3*MR2_3;
-				this.text4ExMor2_3.Text= MRex_3.ToString("F3");
-				MRex_4= a3*MR2_4;  
-				this.text4ExMor2_4.Text= MRex_4.ToString("F3");
-				MRex=MRex_1+MRex_2+MRex_3+MRex_4;
-				this.text4TotalExMor2.Text=MRex.ToString("F3");
+				exMor2_1= stdPop1*MR2_1; 
+				this.text4ExMor2_1.Text= exMor2_1.ToString("F3");
+				exMor2_2= stdPop2*MR2_2;
+				this.text4ExMor2_2.Text= exMor2_2.ToString("F3");
+				exMor2_3= stdPop3*MR2_3;
+				this.text4ExMor2_3.Text= exMor2_3.ToString("F3");
+				exMor2_4= stdPop4*MR2_4;  
+				this.text4ExMor2_4.Text= exMor2_4.ToString("F3");
+				totalExMor2=exMor2_1+exMor2_2+exMor2_3+exMor2_4;
+				this.text4TotalExMor2.Text=totalExMor2.ToString("F3");
 
 				double AMR_p1, AMR_p2;
 				AMR_p1=0;AMR_p2=0;
@@ -181,10 +180,10 @@ namespace Standardisation
 				// For example, standard groups of 1000, 2000, 3000 and 4000 (total 10000) with rates
 				// 0.001, 0.002, 0.004 and 0.010 give 1 + 4 + 12 + 40 = 57 expected deaths, so the
 				// adjusted rate is 0.0057, shown as "0.006".
-				AMR_p1=a5/a4;
+				AMR_p1=totalExMor1/totalStdPop;
 				this.text4AMR1.Text= AMR_p1.ToString("F3");
 
-				AMR_p2=MRex/a4;
+				AMR_p2=totalExMor2/totalStdPop;
 
 				this.text4AMR2.Text= AMR_p2.ToString("F3");
 
