@@ -57,12 +57,12 @@ namespace Standardisation
                 double tp1, tp2, tmor1, tmor2;
                 double emor11, emor12, emor13, emor14, emor15;
                 double mr11, mr12, mr13, mr14, mr15;
-                double a1;
+                double cmr1;
                 double emor21, emor22, emor23, emor24, emor25;
                 double mr21, mr22, mr23, mr24, mr25;
-                double a2;
+                double cmr2;
                 double aemor1, aemor2;
-                double aa1, aa2;
+                double amr1, amr2;
             
 
                 s1 = Convert.ToDouble(textStdpop1.Text);
@@ -150,13 +150,13 @@ namespace Standardisation
                 textMR2_5.Text = mr25.ToString("F3");
 
                 // The crude rate uses the population's own totals, so it still reflects that
-                // population's group structure. Comparing these adjusted rates with aa1 and aa2 shows
+                // population's group structure. Comparing these crude rates with amr1 and amr2 shows
                 // the effect of standardising.
-                a1 = tmor1 / tp1;
-                textCMR1.Text = a1.ToString("F3");
+                cmr1 = tmor1 / tp1;
+                textCMR1.Text = cmr1.ToString("F3");
 
-                a2 = tmor2 / tp2;
-                textCMR2.Text = a2.ToString("F3");
+                cmr2 = tmor2 / tp2;
+                textCMR2.Text = cmr2.ToString("F3");
 
                 // These copies must stay after the boxes they read have been filled. The second-tab
                 // "a" boxes show the F3-rounded rate text, while the expected deaths below use the
@@ -230,24 +230,24 @@ namespace Standardisation
 
                 // The adjusted rate is expected deaths divided by the standard population total.
                 // Example: 200 / 10000 = 0.020. Both populations share sp, so only their group rates
-                // can make aa1 and aa2 differ.
-                aa1 = aemor1 / sp;
-                textAMR1.Text = aa1.ToString("F3");
+                // can make amr1 and amr2 differ.
+                amr1 = aemor1 / sp;
+                textAMR1.Text = amr1.ToString("F3");
 
-                aa2 = aemor2 / sp;
-                textAMR2.Text = aa2.ToString("F3");
+                amr2 = aemor2 / sp;
+                textAMR2.Text = amr2.ToString("F3");
 
 
                 // The comparison uses the unrounded doubles. Two adjusted rates that display the same
                 // F3 text can still produce a "higher risk" message. If either rate is NaN, both tests
                 // are false and the "same risk" message is shown.
-                if (aa1 > aa2)
+                if (amr1 > amr2)
                 {
 
                     MessageBox.Show("Population 1 has higher risk than population 2.");
 
                 }
-                else if (aa1 < aa2)
+                else if (amr1 < amr2)
                 {
 
                     MessageBox.Show("Population 2 has higher risk than population 1.");
@@ -429,12 +429,12 @@ namespace Standardisation
                 double mor2_1, mor2_2, tmor2;
                 double mr1_1, mr1_2;
                 double mr2_1, mr2_2;
-                double a1, a2;
+                double cmr1, cmr2;
                 double emor1_1, emor1_2;
                 double emor2_1, emor2_2;
                 double aemor1;
                 double aemor2;
-                double aa1, aa2;
+                double amr1, amr2;
 
                 // These zero assignments are overwritten straight away by the parsed values and have
                 // no effect on the results.
@@ -508,14 +508,14 @@ namespace Standardisation
                 mr2_2 = mor2_2 / p22;
                 text2MR2_2.Text = mr2_2.ToString("F3");
 
-                a1 = 0;
-                a2 = 0;
+                cmr1 = 0;
+                cmr2 = 0;
 
-                a1 = tmor1 / tp1;
-                text2CMR1.Text = a1.ToString("F3");
+                cmr1 = tmor1 / tp1;
+                text2CMR1.Text = cmr1.ToString("F3");
              
-                a2 = tmor2 / tp2;
-                text2CMR2.Text = a2.ToString("F3");
+                cmr2 = tmor2 / tp2;
+                text2CMR2.Text = cmr2.ToString("F3");
 
                 // These copies must run after the rate boxes above are filled. They carry the
                 // F3-rounded text, while the calculation below keeps the unrounded values.
@@ -558,26 +558,26 @@ namespace Standardisation
                 aemor2 = emor2_1 + emor2_2 ;
                 text2TotalExMor2.Text = aemor2.ToString("F3");
 
-                aa1 = 0;
-                aa2 = 0;
+                amr1 = 0;
+                amr2 = 0;
 
                 // Dividing by the shared standard total puts both populations on the same weighting.
                 // Example: 18 + 12 = 30, and 30 / 1000 = 0.030.
-                aa1 = aemor1 / sp;
-                text2AMR1.Text = aa1.ToString("F3");
+                amr1 = aemor1 / sp;
+                text2AMR1.Text = amr1.ToString("F3");
 
-                aa2 = aemor2 / sp;
-                text2AMR2.Text = aa2.ToString("F3");
+                amr2 = aemor2 / sp;
+                text2AMR2.Text = amr2.ToString("F3");
 
                 // The comparison is on unrounded doubles, so equal-looking F3 values can still differ.
                 // A NaN rate falls through to the "same risk" message.
-                if (aa1 > aa2)
+                if (amr1 > amr2)
                 {
 
                     MessageBox.Show("Population 1 has higher risk than population 2.");
 
                 }
-                else if (aa1 < aa2)
+                else if (amr1 < amr2)
                 {
 
                     MessageBox.Show("Population 2 has higher risk than population 1.");
@@ -697,7 +697,7 @@ namespace Standardisation
 
                 double s1, s2, s3;
                 double sp;
-                double pop3_1, pop3_2, pop3_3;
+                double pop1_1, pop1_2, pop1_3;
                 double tp1;
                 double mor1_1, mor1_2, mor1_3;
                 double tmor1;
@@ -707,12 +707,12 @@ namespace Standardisation
                 double tp2;
                 double mr1_1,mr1_2,mr1_3;
                 double mr2_1,mr2_2,mr2_3;
-                double a1,a2;
+                double cmr1,cmr2;
                 double emor1_1,emor1_2,emor1_3;
                 double aemor1;
                 double emor2_1,emor2_2,emor2_3;
                 double aemor2;
-                double aa1,aa2;
+                double amr1,amr2;
 
                 s1 = 0;
                 s2 = 0;
@@ -727,15 +727,15 @@ namespace Standardisation
                 sp = s1 + s2 + s3;
                 text3TotalStdpop.Text = System.Convert.ToString(sp);
 
-                pop3_1 = 0;
-                pop3_2 = 0;
-                pop3_3 = 0;
+                pop1_1 = 0;
+                pop1_2 = 0;
+                pop1_3 = 0;
                 tp1 = 0;
 
-                pop3_1 = Convert.ToDouble(text3Pop1_1.Text);
-                pop3_2 = Convert.ToDouble(text3Pop1_2.Text);
-                pop3_3 = Convert.ToDouble(text3Pop1_3.Text);
-                tp1 = pop3_1 + pop3_2 + pop3_3;
+                pop1_1 = Convert.ToDouble(text3Pop1_1.Text);
+                pop1_2 = Convert.ToDouble(text3Pop1_2.Text);
+                pop1_3 = Convert.ToDouble(text3Pop1_3.Text);
+                tp1 = pop1_1 + pop1_2 + pop1_3;
                 text3TotalPop1.Text = System.Convert.ToString(tp1);
 
                 mor1_1 = 0;
@@ -755,13 +755,13 @@ namespace Standardisation
 
                 // The group rate is a fraction of the group's own size. Example: 5 / 250 = 0.020. Zero
                 // populations give Infinity or NaN without throwing.
-                mr1_1 = mor1_1 / pop3_1;
+                mr1_1 = mor1_1 / pop1_1;
                 text3MR1_1.Text = mr1_1.ToString("F3");
 
-                mr1_2 = mor1_2 / pop3_2;
+                mr1_2 = mor1_2 / pop1_2;
                 text3MR1_2.Text = mr1_2.ToString("F3");
 
-                mr1_3 = mor1_3 / pop3_3;
+                mr1_3 = mor1_3 / pop1_3;
                 text3MR1_3.Text = mr1_3.ToString("F3");
 
                 p21 = 0;
@@ -799,14 +799,14 @@ namespace Standardisation
                 mr2_3 = mor2_3 / p23;
                 text3MR2_3.Text = mr2_3.ToString("F3");
 
-                a1 = 0;
-                a2 = 0;
+                cmr1 = 0;
+                cmr2 = 0;
 
-                a1 = tmor1 / tp1;
-                text3CMR1.Text = a1.ToString("F3");
+                cmr1 = tmor1 / tp1;
+                text3CMR1.Text = cmr1.ToString("F3");
 
-                a2 = tmor2 / tp2;
-                text3CMR2.Text = a2.ToString("F3");
+                cmr2 = tmor2 / tp2;
+                text3CMR2.Text = cmr2.ToString("F3");
 
                 // These copies must follow the boxes they read. The "a" rate boxes show rounded text,
                 // while the expected deaths use the unrounded values.
@@ -862,25 +862,25 @@ namespace Standardisation
                 aemor2 = emor2_1 + emor2_2 + emor2_3;
                 text3TotalExMor2.Text = aemor2.ToString("F3");
 
-                aa1 = 0;
-                aa2 = 0;
+                amr1 = 0;
+                amr2 = 0;
 
                 // The adjusted rate is total expected deaths over the standard total. Example: 60 /
                 // 3000 = 0.020.
-                aa1 = aemor1 / sp;
-                text3AMR1.Text = aa1.ToString("F3");
+                amr1 = aemor1 / sp;
+                text3AMR1.Text = amr1.ToString("F3");
 
-                aa2 = aemor2 / sp;
-                text3AMR2.Text = aa2.ToString("F3");
+                amr2 = aemor2 / sp;
+                text3AMR2.Text = amr2.ToString("F3");
 
                 // The unrounded values decide the message. A NaN in either rate shows "same risk".
-                if (aa1 > aa2)
+                if (amr1 > amr2)
                 {
 
                     MessageBox.Show("Population 1 has higher risk than population 2.");
 
                 }
-                else if (aa1 < aa2)
+                else if (amr1 < amr2)
                 {
 
                     MessageBox.Show("Population 2 has higher risk than population 1.");
